@@ -1,0 +1,32 @@
+namespace SharedLib.Models
+{
+	/// <summary>
+	/// A stored measurement or fitting record; ArchivedActions holds earlier versions of the same
+	/// record as nested Action objects.
+	/// </summary>
+	public class Action
+	{
+		public short DeviceType { get; set; }
+		public DataType DataType { get; set; }
+		public FastView FastView { get; set; }
+		public int Id { get; set; }
+		public int ModuleId { get; set; }
+		public string Description { get; set; }
+		public System.DateTime ActionGroup { get; set; }
+		public System.Nullable<System.Guid> ActionGroupGUID { get; set; }
+		public System.DateTime CreateDate { get; set; }
+		public bool Hidden { get; set; }
+		public System.DateTime LastModifiedDate { get; set; }
+		public Module Module { get; set; }
+		public byte[] PrivateData { get; set; }
+		public byte[] PublicData { get; set; }
+		/// <summary>
+		/// Ids of other actions this one depends on; may be null or empty.
+		/// </summary>
+		public int[] ReferencedActions { get; set; }
+		public string UserInitials { get; set; }
+		public System.Guid ActionGUID { get; set; }
+		public System.Guid UserGUID { get; set; }
+		public System.Collections.Generic.List<Action> ArchivedActions { get; set; }
+	}
+}
