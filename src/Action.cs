@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+
 namespace SharedLib.Models
 {
 	/// <summary>
@@ -12,11 +15,11 @@ namespace SharedLib.Models
 		public int Id { get; set; }
 		public int ModuleId { get; set; }
 		public string Description { get; set; }
-		public System.DateTime ActionGroup { get; set; }
-		public System.Nullable<System.Guid> ActionGroupGUID { get; set; }
-		public System.DateTime CreateDate { get; set; }
+		public DateTime ActionGroup { get; set; }
+		public Guid? ActionGroupGUID { get; set; }
+		public DateTime CreateDate { get; set; }
 		public bool Hidden { get; set; }
-		public System.DateTime LastModifiedDate { get; set; }
+		public DateTime LastModifiedDate { get; set; }
 		public Module Module { get; set; }
 		public byte[] PrivateData { get; set; }
 		public byte[] PublicData { get; set; }
@@ -25,8 +28,8 @@ namespace SharedLib.Models
 		/// </summary>
 		public int[] ReferencedActions { get; set; }
 		public string UserInitials { get; set; }
-		public System.Guid ActionGUID { get; set; }
-		public System.Guid UserGUID { get; set; }
-		public System.Collections.Generic.List<Action> ArchivedActions { get; set; }
+		public Guid ActionGUID { get; set; }
+		public Guid UserGUID { get; set; }
+		public List<Action> ArchivedActions { get; set; }
 	}
 }
