@@ -8,8 +8,8 @@ namespace SharedLib.Models
 	/// </summary>
 	public class FastView
 	{
-		public System.DateTime CreateDate { get; set; }
-		public System.DateTime LastModifiedDate { get; set; }
+		public DateTime CreateDate { get; set; }
+		public DateTime LastModifiedDate { get; set; }
 		public int Version { get; set; }
 		public FastViewDataFormat Format { get; set; }
 		public byte[] Data { get; set; }
